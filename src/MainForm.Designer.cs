@@ -34,6 +34,8 @@ namespace GVORecipe
             this.label2 = new System.Windows.Forms.Label();
             this.textBoxVit = new System.Windows.Forms.TextBox();
             this.panelSkill = new System.Windows.Forms.Panel();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBoxSkill = new System.Windows.Forms.TextBox();
             this.panelBottom = new System.Windows.Forms.Panel();
             this.recipeView = new System.Windows.Forms.ListView();
             this.colBook = new System.Windows.Forms.ColumnHeader();
@@ -53,6 +55,7 @@ namespace GVORecipe
             this.limitedMaterialSearchPage.SuspendLayout();
             this.productSearchPage.SuspendLayout();
             this.foodSearchPage.SuspendLayout();
+            this.panelSkill.SuspendLayout();
             this.panelBottom.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -241,11 +244,35 @@ namespace GVORecipe
             // panelSkill
             // 
             this.panelSkill.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panelSkill.Controls.Add(this.label5);
+            this.panelSkill.Controls.Add(this.textBoxSkill);
             this.panelSkill.Dock = System.Windows.Forms.DockStyle.Right;
             this.panelSkill.Location = new System.Drawing.Point(632, 0);
             this.panelSkill.Name = "panelSkill";
             this.panelSkill.Size = new System.Drawing.Size(160, 80);
             this.panelSkill.TabIndex = 1;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label5.Location = new System.Drawing.Point(3, 8);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(56, 16);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "スキル";
+            // 
+            // textBoxSkill
+            // 
+            this.textBoxSkill.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.textBoxSkill.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxSkill.Font = new System.Drawing.Font("ＭＳ Ｐゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxSkill.Location = new System.Drawing.Point(3, 30);
+            this.textBoxSkill.Name = "textBoxSkill";
+            this.textBoxSkill.Size = new System.Drawing.Size(150, 23);
+            this.textBoxSkill.TabIndex = 1;
+            this.textBoxSkill.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSkill_KeyDown);
             // 
             // panelBottom
             // 
@@ -369,6 +396,8 @@ namespace GVORecipe
             this.productSearchPage.PerformLayout();
             this.foodSearchPage.ResumeLayout(false);
             this.foodSearchPage.PerformLayout();
+            this.panelSkill.ResumeLayout(false);
+            this.panelSkill.PerformLayout();
             this.panelBottom.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -406,5 +435,7 @@ namespace GVORecipe
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.ComboBox comboBoxProperty;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox textBoxSkill;
     }
 }

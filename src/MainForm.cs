@@ -161,31 +161,8 @@ namespace GVORecipe
             if (e.KeyCode == Keys.Enter)
             {
                 string text = this.textBoxVit.Text;
-                // Range text "a-b"; a missing or unparsable side becomes an open bound, e.g. "50-"
-                // gives 50..int.MaxValue and "-30" gives int.MinValue..30.
-                string[] ss = text.Split(new char[] { '-' });
                 int vf, vt;
-                try
-                {
-                    vf = Convert.ToInt32(ss[0]);
-                }
-                catch
-                {
-                    vf = int.MinValue;
-                }
-
-                try
-                {
-                    vt = Convert.ToInt32(ss[1]);
-                }
-                catch
-                {
-                    vt = int.MaxValue;
-                }
-
-                // With no dash a single number means an exact match, e.g. "40" gives 40..40.
-                if (ss.Length <= 1)
-                    vt = vf;
+                ReadRange(text, out vf, out vt);
 
                 string property = comboBoxProperty.Text;
                 Book b;
@@ -203,7 +180,57 @@ namespace GVORecipe
             }
         }
 
+        private void textBoxSkill_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                string text = this.textBoxSkill.Text;
+                // Each entry is "skill:range", as the skill column shows it, e.g. "調理:1-3".
+                string[] ss = text.Split(new char[] { '　', ' ' }
+                        , StringSplitOptions.RemoveEmptyEntries);
+                SkillRanges sr = new SkillRanges();
+                foreach (string s in ss)
+                {
+                    string[] skillrange = s.Split(':');
+                    int lower, upper;
+                    ReadRange(skillrange[skillrange.Length - 1], out lower, out upper);
+                    sr.Apply(skillrange[0], lower, upper);
+                }
+                this.RefreshView(this.bmaster.LimitedSkillSearch(sr));
+            }
+        }
+
         #endregion
+
+        /// <summary>
+        /// Range text "a-b"; a missing or unparsable side becomes an open bound, e.g. "50-"
+        /// gives 50..int.MaxValue and "-30" gives int.MinValue..30.
+        /// </summary>
+        public static void ReadRange(string text, out int vf, out int vt)
+        {
+            string[] ss = text.Split(new char[] { '-' });
+            try
+            {
+                vf = Convert.ToInt32(ss[0]);
+            }
+            catch
+            {
+                vf = int.MinValue;
+            }
+
+            try
+            {
+                vt = Convert.ToInt32(ss[1]);
+            }
+            catch
+            {
+                vt = int.MaxValue;
+            }
+
+            // With no dash a single number means an exact match, e.g. "40" gives 40..40.
+            if (ss.Length <= 1)
+                vt = vf;
+        }
 
         /// <summary>
         /// Enter in the combo reruns the stamina search with the current range text.
