@@ -84,10 +84,8 @@ namespace GVORecipe {
 
                     foreach (Item item in recipe.Products) {
                         Food food = item as Food;
-                        // The scan stops at the first product that is not a Food, so a food
-                        // product listed after a non-food product is never examined.
                         if (food == null) {
-                            break;
+                            continue;
                         }
                         if (food.Vit < lower || food.Vit > upper) {
                             continue;

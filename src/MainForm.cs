@@ -227,8 +227,9 @@ namespace GVORecipe
                 vt = int.MaxValue;
             }
 
-            // With no dash a single number means an exact match, e.g. "40" gives 40..40.
-            if (ss.Length <= 1)
+            // With no dash a single number means an exact match, e.g. "40" gives 40..40; an empty
+            // box stays open.
+            if (ss.Length <= 1 && vf != int.MinValue)
                 vt = vf;
         }
 

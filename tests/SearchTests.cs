@@ -75,6 +75,9 @@ namespace GVORecipe.Tests
                 Names(Food.Search(vf, vt, null, bmaster)));
             Assert.Equal(new[] { "バタートーストの作り方", "オムレツの作り方" },
                 Names(Food.Search(vf, vt, "疲労回復", bmaster)));
+
+            MainForm.ReadRange("", out vf, out vt);
+            Assert.Equal(new[] { "鮭の塩焼きの作り方" }, Names(Food.Search(vf, vt, "体力回復", bmaster)));
         }
 
         [Fact]
