@@ -19,7 +19,7 @@ namespace GVORecipe {
         public void Read( string FileName ) {
             StreamReader sr = new StreamReader( FileName );
             List<string[]> bookdata = new List<string[]>();
-            bool firstrecipe = false;
+            bool firstbook = false;
 
             string line;
             while ( ( line = sr.ReadLine() ) != null ) {
@@ -33,14 +33,14 @@ namespace GVORecipe {
                     // A new bookname flushes the previous book. Rows that come before the first
                     // bookname are discarded.
                     if ( row[0] == "bookname" && row[1] != "" ) {
-                        if ( ! firstrecipe ) {
-                            firstrecipe = true;
+                        if ( ! firstbook ) {
+                            firstbook = true;
                         }else {
                             MakeBook( bookdata );
                             bookdata = new List<string[]>();
                         }
                     }
-                    if ( firstrecipe && row[1] != "" ) {
+                    if ( firstbook && row[1] != "" ) {
                         bookdata.Add( row );
                     }
                 }
