@@ -67,8 +67,7 @@ namespace GVORecipe {
                 }
             }
 
-            Food food = new Food( name, vit, fat, property );
-            return food;
+            return new Food( name, vit, fat, property );
         }
 
         /// <summary>

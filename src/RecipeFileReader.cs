@@ -169,8 +169,7 @@ namespace GVORecipe {
                 }
             }
 
-            Recipe rcp = new Recipe( name, products, needskill, materials, pnum );
-            return rcp;
+            return new Recipe( name, products, needskill, materials, pnum );
         }
     }
 }
