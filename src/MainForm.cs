@@ -206,31 +206,31 @@ namespace GVORecipe
         /// Range text "a-b"; a missing or unparsable side becomes an open bound, e.g. "50-"
         /// gives 50..int.MaxValue and "-30" gives int.MinValue..30.
         /// </summary>
-        public static void ReadRange(string text, out int vf, out int vt)
+        public static void ReadRange(string text, out int lower, out int upper)
         {
             string[] ss = text.Split(new char[] { '-' });
             try
             {
-                vf = Convert.ToInt32(ss[0]);
+                lower = Convert.ToInt32(ss[0]);
             }
             catch
             {
-                vf = int.MinValue;
+                lower = int.MinValue;
             }
 
             try
             {
-                vt = Convert.ToInt32(ss[1]);
+                upper = Convert.ToInt32(ss[1]);
             }
             catch
             {
-                vt = int.MaxValue;
+                upper = int.MaxValue;
             }
 
             // With no dash a single number means an exact match, e.g. "40" gives 40..40; an empty
             // box stays open.
-            if (ss.Length <= 1 && vf != int.MinValue)
-                vt = vf;
+            if (ss.Length <= 1 && lower != int.MinValue)
+                upper = lower;
         }
 
         /// <summary>
